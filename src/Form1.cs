@@ -5406,6 +5406,437 @@ namespace Fenvetra
 
         #endregion
 
+        private System.ComponentModel.IContainer components = null;
+        private System.Windows.Forms.Timer timer1;
+        private System.Windows.Forms.Timer timer2;
+        private System.Windows.Forms.TabControl tabControl1;
+        private System.Windows.Forms.TabPage tabLiveReading;
+        private System.Windows.Forms.Label LiveAbdOffsetL;
+        private System.Windows.Forms.Label LiveRibOffsetL;
+        private System.Windows.Forms.Label label27;
+        private System.Windows.Forms.Label label16;
+        private System.Windows.Forms.Label label25;
+        private System.Windows.Forms.TextBox BLEErrorCntBox;
+        private System.Windows.Forms.Button CloseLiveFileBut;
+        private System.Windows.Forms.Button LiveToFileButton;
+        private System.Windows.Forms.Label label12;
+        private System.Windows.Forms.Label label11;
+        private System.Windows.Forms.Label label10;
+        private System.Windows.Forms.Label label9;
+        private System.Windows.Forms.Label label8;
+        private System.Windows.Forms.Label label5;
+        private System.Windows.Forms.DataVisualization.Charting.Chart chart_acc;
+        private System.Windows.Forms.Label label4;
+        private System.Windows.Forms.Label label7;
+        private System.Windows.Forms.DataVisualization.Charting.Chart ChartCombined;
+        private System.Windows.Forms.DataVisualization.Charting.Chart ChartChannel1;
+        private System.Windows.Forms.TextBox RIP1Box;
+        private System.Windows.Forms.Label label6;
+        private System.Windows.Forms.DataVisualization.Charting.Chart ChartChannel2;
+        private System.Windows.Forms.TextBox RIP2Box;
+        private System.Windows.Forms.Button Send0;
+        private System.Windows.Forms.Button buttonClear;
+        private System.Windows.Forms.Button buttonScale;
+        private System.Windows.Forms.Button Send1;
+        private System.Windows.Forms.TextBox YBox;
+        private System.Windows.Forms.TextBox ZBox;
+        private System.Windows.Forms.TextBox XBox;
+        private System.Windows.Forms.DataVisualization.Charting.Chart chart_altch1;
+        private System.Windows.Forms.TabPage tabTempCalib;
+        private System.Windows.Forms.Button WriteSerNr;
+        private System.Windows.Forms.Button ButtonUsr2DevID;
+        private System.Windows.Forms.CheckBox UsePasswordCheckbox;
+        private System.Windows.Forms.Button Get_osc1_button;
+        private System.Windows.Forms.Button Set_osc1_button;
+        private System.Windows.Forms.TextBox Osc1_resync_time_textBox;
+        private System.Windows.Forms.Button Get_osc2_button;
+        private System.Windows.Forms.Button Set_osc2_button;
+        private System.Windows.Forms.TextBox Osc2_resync_time_textBox;
+        private System.Windows.Forms.Label label36;
+        private System.Windows.Forms.Label label35;
+        private System.Windows.Forms.Label label34;
+        private System.Windows.Forms.Label label33;
+        private System.Windows.Forms.Label label30;
+        private System.Windows.Forms.Label label28;
+        private System.Windows.Forms.TrackBar trackBarAbd;
+        private System.Windows.Forms.TrackBar trackBarThorax;
+        private System.Windows.Forms.Button R2CGetButton;
+        private System.Windows.Forms.Button GetMeasTimebutton;
+        private System.Windows.Forms.Button SetMeasTimebutton;
+        private System.Windows.Forms.TextBox Meas_Time_textBox1;
+        private System.Windows.Forms.TextBox CaltextBox;
+        private System.Windows.Forms.Button SendStopCalibButton;
+        private System.Windows.Forms.Button SendStartTempCalibButton;
+        private System.Windows.Forms.Button EndTempCalibbutton;
+        private System.Windows.Forms.Button PrintTempCalibStartValuesButton;
+        private System.Windows.Forms.Button R1CGetButton;
+        private System.Windows.Forms.Button GetR2Cbutton;
+        private System.Windows.Forms.TextBox R2CValuetextBox;
+        private System.Windows.Forms.Button SetR1CButton;
+        private System.Windows.Forms.TextBox R1CValuetextBox;
+        private System.Windows.Forms.Button GetR2Compbutton;
+        private System.Windows.Forms.Button button6;
+        private System.Windows.Forms.TextBox F2textBox;
+        private System.Windows.Forms.Button GetR1Compbutton;
+        private System.Windows.Forms.Button R1CompValueButton;
+        private System.Windows.Forms.TextBox F1textBox;
+        private System.Windows.Forms.Button GetTempCalibButton;
+        private System.Windows.Forms.Button SetTempCalibButton;
+        private System.Windows.Forms.TextBox TempCalibValue;
+        private System.Windows.Forms.Label label2;
+        private System.Windows.Forms.Label MouseLabel;
+        private System.Windows.Forms.Panel panel1;
+        private System.Windows.Forms.Label label37;
+        private System.Windows.Forms.TabPage tabLiveAnalysis;
+        private System.Windows.Forms.CheckBox Autoloadfilebox;
+        private System.Windows.Forms.CheckBox CheckboxAddADC;
+        private System.Windows.Forms.CheckBox RawFileCheckbox;
+        private System.Windows.Forms.Label Zoomlabel;
+        private System.Windows.Forms.TextBox Zoomvalue;
+        private System.Windows.Forms.DataVisualization.Charting.Chart ChartHistoZoom;
+        private System.Windows.Forms.Button button2;
+        private System.Windows.Forms.Button OpenFileButtonOld;
+        private System.Windows.Forms.Button butClearLiveProcessingGraphs;
+        private System.Windows.Forms.Button but_StopLiveProcessing;
+        private System.Windows.Forms.GroupBox groupBoxFeatures;
+        private System.Windows.Forms.RadioButton radioButtonFromApp;
+        private System.Windows.Forms.RadioButton radioButtonFromSensor;
+        private System.Windows.Forms.Label labelvalDuty;
+        private System.Windows.Forms.Label labelvalAsym;
+        private System.Windows.Forms.Label label31;
+        private System.Windows.Forms.Label label32;
+        private System.Windows.Forms.Label labelvalDC;
+        private System.Windows.Forms.Label labelDC;
+        private System.Windows.Forms.Label labelvalQual;
+        private System.Windows.Forms.Label labelvalPeriod;
+        private System.Windows.Forms.Label labelvalAmp;
+        private System.Windows.Forms.Label labelvalBPM;
+        private System.Windows.Forms.Label labelQual;
+        private System.Windows.Forms.Label labelPeriod;
+        private System.Windows.Forms.Label labelAmp;
+        private System.Windows.Forms.Label labelBPM;
+        private System.Windows.Forms.Panel panel6;
+        private System.Windows.Forms.Label label15;
+        private System.Windows.Forms.Panel panel10;
+        private System.Windows.Forms.Label label29;
+        private System.Windows.Forms.Button buttonOpenLive;
+        private System.Windows.Forms.Button button1;
+        private System.Windows.Forms.Button Recalcbutton;
+        private System.Windows.Forms.Label label26;
+        private System.Windows.Forms.TextBox TxtboxParameter;
+        private System.Windows.Forms.CheckBox checkBox8Hz;
+        private System.Windows.Forms.Label Zoomtolabel;
+        private System.Windows.Forms.Label Zoomfromlabel;
+        private System.Windows.Forms.Label label24;
+        private System.Windows.Forms.DataVisualization.Charting.Chart chart_LiveXYZZoom;
+        private System.Windows.Forms.Panel panel7;
+        private System.Windows.Forms.Label label23;
+        private System.Windows.Forms.Label label22;
+        private System.Windows.Forms.Label label21;
+        private System.Windows.Forms.Label label20;
+        private System.Windows.Forms.DataVisualization.Charting.Chart chart_LiveXYZ;
+        private System.Windows.Forms.Panel panel5;
+        private System.Windows.Forms.Label label19;
+        private System.Windows.Forms.Panel panel4;
+        private System.Windows.Forms.Label label18;
+        private System.Windows.Forms.Panel panel3;
+        private System.Windows.Forms.ComboBox WaveformBox1;
+        private System.Windows.Forms.Label label17;
+        private System.Windows.Forms.Label label14;
+        private System.Windows.Forms.CheckBox LowPassFiltercheckBox;
+        private System.Windows.Forms.DataVisualization.Charting.Chart chart_Classes_Zoom;
+        private System.Windows.Forms.DataVisualization.Charting.Chart chart_LiveZoom;
+        private System.Windows.Forms.DataVisualization.Charting.Chart chart_LiveClasses;
+        private System.Windows.Forms.DataVisualization.Charting.Chart chart_LiveData;
+        private System.Windows.Forms.Button ToFileBut;
+        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.ComboBox Arduino_comboBox1;
+        private System.Windows.Forms.ProgressBar progressBar1;
+        private System.Windows.Forms.TextBox TextBoxOutput;
+        private System.Windows.Forms.TextBox UserIDBox;
+        private System.Windows.Forms.Button SyncTimeBut;
+        private System.Windows.Forms.Button SetUsrBut;
+        private System.Windows.Forms.Label labelUser;
+        private System.Windows.Forms.Label labelRTC;
+        private System.Windows.Forms.Label labelCharging;
+        private System.Windows.Forms.GroupBox groupBoxFreq;
+        private System.Windows.Forms.RadioButton radioButton2_5Hz;
+        private System.Windows.Forms.RadioButton radioButton10Hz;
+        private System.Windows.Forms.RadioButton radioButton5Hz;
+        private System.Windows.Forms.Label Lengthlabel;
+        private System.Windows.Forms.Label HistoryLengthValueLabel;
+        private System.Windows.Forms.Button RefreshButton;
+        private System.Windows.Forms.Button EraseMemBut;
+        private System.Windows.Forms.Label SensorInfoLabel;
+        private System.Windows.Forms.Label labelID;
+        private System.Windows.Forms.Label label3;
+        private System.Windows.Forms.Label labelSN;
+        private System.Windows.Forms.Label labelCH;
+        private System.Windows.Forms.Label label13;
+        private System.Windows.Forms.Label TemperatureVallabel;
+        private System.Windows.Forms.Label Temperaturelabel;
+        private System.Windows.Forms.Button FindBLEButton;
+        private System.Windows.Forms.TextBox textBoxAutoOff10Minutes;
+        private System.Windows.Forms.Button buttonAutoOffMinutes;
+
+        public Form1()
+        {
+            this.InitializeComponent();
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (this.components != null))
+            {
+                this.components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void timer1_Tick(object sender, EventArgs e)
+        {
+        }
+
+        private void timer2_Tick(object sender, EventArgs e)
+        {
+        }
+
+        private void tabControl1_SelectedIndexChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void CloseLiveFileBut_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void LiveToFileButton_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void Send0_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void buttonClearClick(object sender, EventArgs e)
+        {
+        }
+
+        private void buttonScale_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void Send1_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void tabDebugging_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void SerialNrClick(object sender, EventArgs e)
+        {
+        }
+
+        private void WriteSensorIDClick(object sender, EventArgs e)
+        {
+        }
+
+        private void UsePasswordCheckbox_CheckedChanged_1(object sender, EventArgs e)
+        {
+        }
+
+        private void Get_osc1_button_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void Set_osc1_button_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void Get_osc2_button_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void Set_osc2_button_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void R2CGetButton_Click(object sender, MouseEventArgs e)
+        {
+        }
+
+        private void GetMeasTimebutton_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void SetMeasTimebutton_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void SendStopCalibButton_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void SendStartTempCalibButton_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void EndTempCalibbutton_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void PrintTempCalibStartValuesbutton_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void R1CGetButtonClick(object sender, EventArgs e)
+        {
+        }
+
+        private void R2CSetbuttonClick(object sender, MouseEventArgs e)
+        {
+        }
+
+        private void R1CSetButton_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void GetR2Compbutton_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void SetR2CompValueButton6_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void GetR1Compbutton_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void SetR1CompValueButton_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void GetTempCalibButton_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void SetTempCalibButton_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void tabLiveAnalysis_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void label28_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void Zoomvalue_TextChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void OpenFilebuttonCSV_click(object sender, EventArgs e)
+        {
+        }
+
+        private void OpenFilebuttonOld_click(object sender, EventArgs e)
+        {
+        }
+
+        private void ButClearLiveProcessingGraphs_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void But_StopLiveProcessing_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void Button_OpenLive(object sender, EventArgs e)
+        {
+        }
+
+        private void Button1_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void Recalcbutton_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void checkBox8Hsz_CheckedChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void comboBox1_SelectedIndexChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void ChartLiveData_MouseMove(object sender, MouseEventArgs e)
+        {
+        }
+
+        private void ToFileBut_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void Arduino_comboBox1_SelectedIndexChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void Arduino_comboBox1_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void progressBar1_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void TextBoxOutput_TextChanged_1(object sender, EventArgs e)
+        {
+        }
+
+        private void SyncTimeBut_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void SetUsrBut_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void radioButton2_5Hz_CheckedChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void radioButton10Hz_CheckedChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void radioButton4Hz_CheckedChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void RefreshButton_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void EraseMemBut_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void FindBLEButton_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void buttonAutoOffMinutes_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void Form1_FormClosing(object sender, FormClosingEventArgs e)
+        {
+        }
+
     }
 
 }

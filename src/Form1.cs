@@ -20,6 +20,9 @@ namespace Fenvetra
 
 
     using System.Drawing;
+    using System.Globalization;
+    using System.Linq;
+    using System.Threading;
 
 
     public partial class Form1 : Form
@@ -5579,9 +5582,50 @@ namespace Fenvetra
         private System.Windows.Forms.TextBox textBoxAutoOff10Minutes;
         private System.Windows.Forms.Button buttonAutoOffMinutes;
 
+        private const string Password = "service";
+        private const int LivePoints = 300;
+        private static readonly CultureInfo Invariant = CultureInfo.InvariantCulture;
+        private readonly Dictionary<string, Control> keyControls;
+        private SerialPort port;
+        private string partialLine = string.Empty;
+        private bool refillingPorts;
+        private bool live;
+        private bool settingFrequency;
+        private int lastSeq = -1;
+        private int errorCount;
+        private bool offsetsSet;
+        private int ribOffset;
+        private int abdOffset;
+        private int liveIndex;
+        private StreamWriter liveFile;
+        private string liveFilePath;
+        private int liveFileRows;
+        private int liveFileR2;
+        private int liveFileR1;
+        private List<byte> history;
+        private int historyLength;
+        private double historyFs;
+        private double calR2;
+        private double calR1;
+        private bool calFirst;
+        private List<double> signal = new List<double>();
+        private List<double> accX = new List<double>();
+        private List<double> accY = new List<double>();
+        private List<double> accZ = new List<double>();
+        private double loadedFs = 5;
+        private double fs = 5;
+        private double[] filtered = new double[0];
+        private List<int> extremes = new List<int>();
+        private List<Breath> breaths = new List<Breath>();
+        private List<Breath> sensorBreaths = new List<Breath>();
+        private bool liveProcessing;
+        private DateTime lastRecalc;
+        private int zoomCentre = -1;
+
         public Form1()
         {
             this.InitializeComponent();
+            this.keyControls = new Dictionary<string, Control> { { "ID", this.labelID }, { "SN", this.labelSN }, { "USER", this.labelUser }, { "TIME", this.labelRTC }, { "AUTOOFF", this.textBoxAutoOff10Minutes }, { "LEN", this.HistoryLengthValueLabel }, { "CHARGE", this.labelCH }, { "OSC1", this.Osc1_resync_time_textBox }, { "OSC2", this.Osc2_resync_time_textBox }, { "MEAST", this.Meas_Time_textBox1 }, { "CALTHER", this.TempCalibValue }, { "F1", this.F1textBox }, { "F2", this.F2textBox }, { "R1C", this.R1CValuetextBox }, { "R2C", this.R2CValuetextBox } };
         }
 
         protected override void Dispose(bool disposing)
@@ -5593,136 +5637,746 @@ namespace Fenvetra
             base.Dispose(disposing);
         }
 
+        /// <summary>One breath: sample indices of its first trough, peak and second trough, and its features.</summary>
+        private sealed class Breath
+        {
+            public int Start;
+            public int Peak;
+            public int End;
+            public double Period;
+            public double Amplitude;
+            public double Duty;
+            public double Symmetry;
+            public double Asymmetry;
+            public double Shape = double.NaN;
+        }
+
+        private void Log(string text)
+        {
+            this.TextBoxOutput.AppendText(text + Environment.NewLine);
+        }
+
+        /// <summary>Sends one command line; with no port open it logs "No device connected" and sends nothing.</summary>
+        private bool Send(string command)
+        {
+            if (this.port == null || !this.port.IsOpen)
+            {
+                this.Log("No device connected");
+                return false;
+            }
+            this.port.Write(command + "\n");
+            return true;
+        }
+
+        private void SendValue(string key, string value)
+        {
+            if (value.Trim().Length == 0)
+            {
+                this.Log(key + ": the field is empty");
+                return;
+            }
+            this.Send("SET " + key + "=" + value.Trim());
+        }
+
+        /// <summary>SET KEY=value from the key's text box, when it parses as a whole number or a number.</summary>
+        private void SendNumber(string key, bool whole)
+        {
+            string text = this.keyControls[key].Text.Trim();
+            if (whole ? !int.TryParse(text, NumberStyles.Integer, Invariant, out _) : !double.TryParse(text, NumberStyles.Float, Invariant, out _))
+            {
+                this.Log(key + ": '" + text + "' is not a " + (whole ? "whole number" : "number"));
+                return;
+            }
+            this.Send("SET " + key + "=" + text);
+        }
+
+        private int FrequencyTenths()
+        {
+            return this.radioButton2_5Hz.Checked ? 25 : (this.radioButton10Hz.Checked ? 100 : 50);
+        }
+
+        private void FrequencyChanged(RadioButton button, int tenths)
+        {
+            if (button.Checked && !this.settingFrequency)
+            {
+                this.Send("SET FREQ=" + tenths);
+            }
+        }
+
+        private static string DocumentsFile(string prefix, string extension)
+        {
+            string folder = Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments);
+            Directory.CreateDirectory(folder);
+            return Path.Combine(folder, prefix + DateTime.Now.ToString("yyyyMMdd_HHmmss", Invariant) + extension);
+        }
+
+        private static string CsvHeader(bool adc)
+        {
+            return "Time;Thorax;Abdomen;Sum;AccX;AccY;AccZ" + (adc ? ";ThoraxADC;AbdomenADC" : string.Empty);
+        }
+
+        private static string CsvRow(int index, double sampleFs, int r2, int r1, int firstR2, int firstR1, int x, int y, int z, bool adc)
+        {
+            int thorax = r2 - firstR2;
+            int abdomen = r1 - firstR1;
+            string row = string.Join(";", (index / sampleFs).ToString(Invariant), thorax, abdomen, thorax + abdomen, x, y, z);
+            return adc ? row + ";" + r2 + ";" + r1 : row;
+        }
+
+        private void ClosePort()
+        {
+            this.timer1.Stop();
+            this.timer2.Stop();
+            if (this.port != null)
+            {
+                this.port.Close();
+                this.port = null;
+            }
+            this.live = false;
+        }
+
+        private void Arduino_comboBox1_Click(object sender, EventArgs e)
+        {
+            object current = this.Arduino_comboBox1.SelectedItem;
+            this.refillingPorts = true;
+            this.Arduino_comboBox1.Items.Clear();
+            this.Arduino_comboBox1.Items.Add("None");
+            this.Arduino_comboBox1.Items.AddRange(SerialPort.GetPortNames());
+            if (current != null && this.Arduino_comboBox1.Items.Contains(current))
+            {
+                this.Arduino_comboBox1.SelectedItem = current;
+            }
+            this.refillingPorts = false;
+        }
+
+        private void Arduino_comboBox1_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (this.refillingPorts)
+            {
+                return;
+            }
+            this.ClosePort();
+            string name = this.Arduino_comboBox1.SelectedItem as string;
+            if (name == null || name == "None")
+            {
+                return;
+            }
+            try
+            {
+                this.port = new SerialPort(name, 115200, Parity.None, 8, StopBits.One);
+                this.port.Open();
+            }
+            catch (Exception ex)
+            {
+                this.port = null;
+                this.Log("Cannot open " + name + ": " + ex.Message);
+                this.Arduino_comboBox1.SelectedIndex = 0;
+                return;
+            }
+            this.Log("Connected to " + name);
+            this.partialLine = string.Empty;
+            this.timer1.Start();
+            this.timer2.Start();
+            this.Send("INFO");
+        }
+
         private void timer1_Tick(object sender, EventArgs e)
         {
+            if (this.port == null || !this.port.IsOpen || this.port.BytesToRead == 0)
+            {
+                return;
+            }
+            string[] lines = (this.partialLine + this.port.ReadExisting()).Split('\n');
+            this.partialLine = lines[lines.Length - 1];
+            for (int i = 0; i < lines.Length - 1; i++)
+            {
+                this.HandleLine(lines[i].Trim());
+            }
+        }
+
+        /// <summary>Handles one line from the sensor: KEY=value, ERR, D, F, H, R, END or C.</summary>
+        private void HandleLine(string line)
+        {
+            string[] fields = line.Split(',');
+            switch (fields[0])
+            {
+                case "":
+                    return;
+                case "D":
+                    this.HandleSample(fields);
+                    return;
+                case "F":
+                    this.HandleFeatures(fields);
+                    return;
+                case "H":
+                case "R":
+                case "END":
+                    this.HandleHistory(fields);
+                    return;
+                case "C":
+                    this.HandleCalibration(line, fields);
+                    return;
+            }
+            if (line.StartsWith("ERR", StringComparison.Ordinal))
+            {
+                this.Log("Sensor refused: " + line.Substring(3).Trim());
+                return;
+            }
+            int equals = line.IndexOf('=');
+            if (equals <= 0)
+            {
+                this.Log("Unknown answer: " + line);
+                return;
+            }
+            this.HandleValue(line.Substring(0, equals), line.Substring(equals + 1));
+        }
+
+        private void HandleValue(string key, string value)
+        {
+            if (this.keyControls.ContainsKey(key))
+            {
+                this.keyControls[key].Text = value;
+            }
+            switch (key)
+            {
+                case "TEMP":
+                    this.TemperatureVallabel.Text = value + " °C";
+                    break;
+                case "FREQ":
+                    this.settingFrequency = true;
+                    (value == "25" ? this.radioButton2_5Hz : (value == "100" ? this.radioButton10Hz : this.radioButton5Hz)).Checked = true;
+                    this.settingFrequency = false;
+                    break;
+                case "CALSTART":
+                case "CALEND":
+                    this.CaltextBox.AppendText(key + ": " + value + Environment.NewLine);
+                    break;
+                case "LIVE":
+                    this.live = value == "1";
+                    this.Log(this.live ? "Live reading started" : "Live reading stopped");
+                    break;
+                case "CAL":
+                    this.Log("Calibration: " + (value == "1" ? "started" : (value == "0" ? "aborted" : value)));
+                    if (value == "DONE")
+                    {
+                        this.CaltextBox.AppendText("Calibration done" + Environment.NewLine);
+                        this.Send("GET F1");
+                        this.Send("GET F2");
+                        this.Send("GET CALTHER");
+                    }
+                    break;
+                default:
+                    if (!this.keyControls.ContainsKey(key))
+                    {
+                        this.Log(key + "=" + value);
+                    }
+                    break;
+            }
         }
 
         private void timer2_Tick(object sender, EventArgs e)
+        {
+            if (this.port != null && this.port.IsOpen && !this.live)
+            {
+                this.Send("GET TIME");
+                this.Send("GET CHARGE");
+                this.Send("GET TEMP");
+            }
+        }
+
+        private void RefreshButton_Click(object sender, EventArgs e)
+        {
+            this.Send("INFO");
+        }
+
+        private void SyncTimeBut_Click(object sender, EventArgs e)
+        {
+            this.Send("SET TIME=" + DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss", Invariant));
+        }
+
+        private void SetUsrBut_Click(object sender, EventArgs e)
+        {
+            this.SendValue("USER", this.UserIDBox.Text);
+        }
+
+        private void radioButton2_5Hz_CheckedChanged(object sender, EventArgs e)
+        {
+            this.FrequencyChanged(this.radioButton2_5Hz, 25);
+        }
+
+        private void radioButton4Hz_CheckedChanged(object sender, EventArgs e)
+        {
+            this.FrequencyChanged(this.radioButton5Hz, 50);
+        }
+
+        private void radioButton10Hz_CheckedChanged(object sender, EventArgs e)
+        {
+            this.FrequencyChanged(this.radioButton10Hz, 100);
+        }
+
+        private void buttonAutoOffMinutes_Click(object sender, EventArgs e)
+        {
+            this.SendNumber("AUTOOFF", true);
+        }
+
+        private void EraseMemBut_Click(object sender, EventArgs e)
+        {
+            this.Send("ERASE");
+        }
+
+        /// <summary>Tries each port with GET ID and selects the first that answers with ID= within 1 s.</summary>
+        private void FindBLEButton_Click(object sender, EventArgs e)
+        {
+            foreach (string name in SerialPort.GetPortNames())
+            {
+                string answer = string.Empty;
+                try
+                {
+                    using (SerialPort probe = new SerialPort(name, 115200, Parity.None, 8, StopBits.One))
+                    {
+                        probe.Open();
+                        probe.Write("GET ID\n");
+                        DateTime end = DateTime.Now.AddSeconds(1);
+                        while (DateTime.Now < end && !("\n" + answer).Contains("\nID="))
+                        {
+                            Thread.Sleep(20);
+                            answer += probe.BytesToRead > 0 ? probe.ReadExisting() : string.Empty;
+                        }
+                    }
+                }
+                catch (Exception ex)
+                {
+                    this.Log(name + ": " + ex.Message);
+                }
+                if (("\n" + answer).Contains("\nID="))
+                {
+                    this.Arduino_comboBox1_Click(this.Arduino_comboBox1, EventArgs.Empty);
+                    this.Log("Sensor found at " + name);
+                    this.Arduino_comboBox1.SelectedItem = name;
+                    return;
+                }
+            }
+            this.Log("No sensor found");
+        }
+
+        private void TextBoxOutput_TextChanged_1(object sender, EventArgs e)
+        {
+            this.TextBoxOutput.SelectionStart = this.TextBoxOutput.TextLength;
+            this.TextBoxOutput.ScrollToCaret();
+        }
+
+        private void Form1_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            if (this.live)
+            {
+                this.Send("STOP");
+            }
+            if (this.liveFile != null)
+            {
+                this.liveFile.Close();
+                this.liveFile = null;
+            }
+            this.ClosePort();
+        }
+
+        private void Send1_Click(object sender, EventArgs e)
+        {
+            this.errorCount = 0;
+            this.BLEErrorCntBox.Text = "0";
+            this.lastSeq = -1;
+            this.offsetsSet = false;
+            this.Send("START");
+        }
+
+        private void Send0_Click(object sender, EventArgs e)
+        {
+            this.Send("STOP");
+        }
+
+        private Series[] LiveSeries()
+        {
+            return new[] { this.ChartChannel2.Series[0], this.ChartChannel1.Series[0], this.ChartCombined.Series[0], this.chart_acc.Series["Seriesx"], this.chart_acc.Series["Seriesy"], this.chart_acc.Series["Seriesz"] };
+        }
+
+        private void CountError()
+        {
+            this.errorCount++;
+            this.BLEErrorCntBox.Text = this.errorCount.ToString(Invariant);
+        }
+
+        /// <summary>D,seq,r2,r1,x,y,z: a live sample for the charts, the live file and live processing.</summary>
+        private void HandleSample(string[] fields)
+        {
+            int[] v = new int[6];
+            bool valid = fields.Length == 7;
+            for (int i = 0; valid && i < 6; i++)
+            {
+                valid = int.TryParse(fields[i + 1], NumberStyles.Integer, Invariant, out v[i]);
+            }
+            if (!valid)
+            {
+                this.CountError();
+                return;
+            }
+            if (this.lastSeq >= 0 && v[0] != (this.lastSeq + 1) % 256)
+            {
+                this.CountError();
+            }
+            this.lastSeq = v[0];
+            if (!this.offsetsSet)
+            {
+                this.buttonClearClick(this, EventArgs.Empty);
+                this.offsetsSet = true;
+                this.ribOffset = v[1];
+                this.abdOffset = v[2];
+                this.LiveRibOffsetL.Text = this.ribOffset.ToString(Invariant);
+                this.LiveAbdOffsetL.Text = this.abdOffset.ToString(Invariant);
+            }
+            this.RIP2Box.Text = v[1].ToString(Invariant);
+            this.RIP1Box.Text = v[2].ToString(Invariant);
+            this.XBox.Text = v[3].ToString(Invariant);
+            this.YBox.Text = v[4].ToString(Invariant);
+            this.ZBox.Text = v[5].ToString(Invariant);
+            int thorax = v[1] - this.ribOffset;
+            int abdomen = v[2] - this.abdOffset;
+            double[] values = { thorax, abdomen, thorax + abdomen, v[3], v[4], v[5] };
+            Series[] series = this.LiveSeries();
+            for (int i = 0; i < series.Length; i++)
+            {
+                series[i].Points.AddXY(this.liveIndex, values[i]);
+                if (series[i].Points.Count > LivePoints)
+                {
+                    series[i].Points.RemoveAt(0);
+                }
+            }
+            this.liveIndex++;
+            if (this.liveFile != null)
+            {
+                if (this.liveFileRows == 0)
+                {
+                    this.liveFileR2 = v[1];
+                    this.liveFileR1 = v[2];
+                }
+                this.liveFile.WriteLine(CsvRow(this.liveFileRows++, this.FrequencyTenths() / 10.0, v[1], v[2], this.liveFileR2, this.liveFileR1, v[3], v[4], v[5], this.CheckboxAddADC.Checked));
+            }
+            if (this.liveProcessing)
+            {
+                this.signal.Add(thorax + abdomen);
+                this.accX.Add(v[3]);
+                this.accY.Add(v[4]);
+                this.accZ.Add(v[5]);
+                this.loadedFs = this.FrequencyTenths() / 10.0;
+                if (DateTime.Now - this.lastRecalc >= TimeSpan.FromSeconds(1))
+                {
+                    this.lastRecalc = DateTime.Now;
+                    this.Recalculate();
+                }
+            }
+        }
+
+        /// <summary>F,period ms,amplitude,duty %,asymmetry %: the sensor's features of the breath that just ended.</summary>
+        private void HandleFeatures(string[] fields)
+        {
+            double[] v = new double[4];
+            for (int i = 0; i < 4; i++)
+            {
+                if (fields.Length != 5 || !double.TryParse(fields[i + 1], NumberStyles.Float, Invariant, out v[i]))
+                {
+                    return;
+                }
+            }
+            if (!this.liveProcessing)
+            {
+                return;
+            }
+            double period = v[0] / 1000;
+            double duty = v[2] / 100;
+            int end = this.signal.Count;
+            this.sensorBreaths.Add(new Breath { End = end, Start = end - (int)Math.Round(period * this.loadedFs), Peak = end - (int)Math.Round(period * (1 - duty) * this.loadedFs), Period = period, Amplitude = v[1], Duty = duty, Symmetry = duty / (1 - duty), Asymmetry = v[3] / 100 });
+        }
+
+        private void buttonClearClick(object sender, EventArgs e)
+        {
+            foreach (Series series in this.LiveSeries())
+            {
+                series.Points.Clear();
+            }
+            this.liveIndex = 0;
+            this.offsetsSet = false;
+            this.LiveRibOffsetL.Text = "-";
+            this.LiveAbdOffsetL.Text = "-";
+        }
+
+        private void buttonScale_Click(object sender, EventArgs e)
+        {
+            foreach (Chart chart in new[] { this.ChartChannel2, this.ChartChannel1, this.ChartCombined, this.chart_acc })
+            {
+                double[] values = chart.Series.Where(s => s.Enabled).SelectMany(s => s.Points.Select(p => p.YValues[0])).ToArray();
+                if (values.Length > 0)
+                {
+                    chart.ChartAreas[0].AxisY.Minimum = values.Min();
+                    chart.ChartAreas[0].AxisY.Maximum = Math.Max(values.Max(), values.Min() + 1);
+                }
+            }
+        }
+
+        private void LiveToFileButton_Click(object sender, EventArgs e)
+        {
+            this.liveFilePath = DocumentsFile("Live_", ".csv");
+            this.liveFile = new StreamWriter(this.liveFilePath);
+            this.liveFile.WriteLine(CsvHeader(this.CheckboxAddADC.Checked));
+            this.liveFileRows = 0;
+            this.LiveToFileButton.Enabled = false;
+            this.CloseLiveFileBut.Enabled = true;
+            this.Log("Writing live data to " + this.liveFilePath);
+        }
+
+        private void CloseLiveFileBut_Click(object sender, EventArgs e)
+        {
+            if (this.liveFile == null)
+            {
+                return;
+            }
+            this.liveFile.Close();
+            this.liveFile = null;
+            this.LiveToFileButton.Enabled = true;
+            this.CloseLiveFileBut.Enabled = false;
+            this.Log("Closed " + this.liveFilePath + " (" + this.liveFileRows + " samples)");
+            if (this.Autoloadfilebox.Checked)
+            {
+                this.LoadFile(this.liveFilePath);
+            }
+        }
+
+        private void ToFileBut_Click(object sender, EventArgs e)
+        {
+            this.Send("READ");
+        }
+
+        /// <summary>H,start,FREQ,LEN, then R,offset,hex lines, then END: the stored history into a file.</summary>
+        private void HandleHistory(string[] fields)
+        {
+            if (fields[0] == "H" && fields.Length == 4)
+            {
+                this.historyLength = int.Parse(fields[3], Invariant);
+                this.historyFs = double.Parse(fields[2], Invariant) / 10;
+                this.history = new List<byte>();
+                this.progressBar1.Maximum = Math.Max(1, this.historyLength);
+                this.progressBar1.Value = 0;
+                this.progressBar1.Visible = this.historyLength > 0;
+                return;
+            }
+            if (this.history == null)
+            {
+                return;
+            }
+            if (fields[0] == "R" && fields.Length == 3)
+            {
+                for (int i = 0; i + 1 < fields[2].Length; i += 2)
+                {
+                    this.history.Add(byte.Parse(fields[2].Substring(i, 2), NumberStyles.HexNumber, Invariant));
+                }
+                this.progressBar1.Value = Math.Min(this.progressBar1.Maximum, this.history.Count);
+                return;
+            }
+            byte[] bytes = this.history.ToArray();
+            this.history = null;
+            this.progressBar1.Visible = false;
+            if (bytes.Length == 0)
+            {
+                this.Log("No history stored");
+                return;
+            }
+            string path;
+            if (this.RawFileCheckbox.Checked)
+            {
+                path = DocumentsFile("History_", ".bin");
+                File.WriteAllBytes(path, bytes);
+            }
+            else
+            {
+                path = DocumentsFile("History_", ".csv");
+                bool adc = this.CheckboxAddADC.Checked;
+                using (StreamWriter writer = new StreamWriter(path))
+                {
+                    writer.WriteLine(CsvHeader(adc));
+                    for (int i = 0; i + 10 <= bytes.Length; i += 10)
+                    {
+                        writer.WriteLine(CsvRow(i / 10, this.historyFs, BitConverter.ToUInt16(bytes, i), BitConverter.ToUInt16(bytes, i + 2), BitConverter.ToUInt16(bytes, 0), BitConverter.ToUInt16(bytes, 2), BitConverter.ToInt16(bytes, i + 4), BitConverter.ToInt16(bytes, i + 6), BitConverter.ToInt16(bytes, i + 8), adc));
+                    }
+                }
+            }
+            this.Log("History (" + bytes.Length + " bytes) written to " + path);
+            if (this.Autoloadfilebox.Checked)
+            {
+                this.LoadFile(path);
+            }
+        }
+
+        private void progressBar1_Click(object sender, EventArgs e)
         {
         }
 
         private void tabControl1_SelectedIndexChanged(object sender, EventArgs e)
         {
+            if (this.tabControl1.SelectedTab == this.tabTempCalib && this.UsePasswordCheckbox.Checked && this.AskPassword() != Password)
+            {
+                this.Log("Wrong password");
+                this.tabControl1.SelectedTab = this.tabLiveReading;
+            }
         }
 
-        private void CloseLiveFileBut_Click(object sender, EventArgs e)
+        private string AskPassword()
         {
+            using (Form prompt = new Form { Text = "Password", ClientSize = new Size(220, 70), FormBorderStyle = FormBorderStyle.FixedDialog, StartPosition = FormStartPosition.CenterParent, MinimizeBox = false, MaximizeBox = false, ShowInTaskbar = false })
+            {
+                TextBox box = new TextBox { Name = "PasswordBox", Location = new Point(10, 10), Width = 200, PasswordChar = '*' };
+                Button ok = new Button { Text = "OK", Location = new Point(135, 38), DialogResult = DialogResult.OK };
+                prompt.Controls.Add(box);
+                prompt.Controls.Add(ok);
+                prompt.AcceptButton = ok;
+                return prompt.ShowDialog(this) == DialogResult.OK ? box.Text : null;
+            }
         }
 
-        private void LiveToFileButton_Click(object sender, EventArgs e)
+        private void UsePasswordCheckbox_CheckedChanged_1(object sender, EventArgs e)
         {
-        }
-
-        private void Send0_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void buttonClearClick(object sender, EventArgs e)
-        {
-        }
-
-        private void buttonScale_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void Send1_Click(object sender, EventArgs e)
-        {
+            this.Log("Password prompt for the Init tab " + (this.UsePasswordCheckbox.Checked ? "on" : "off"));
         }
 
         private void tabDebugging_Click(object sender, EventArgs e)
         {
         }
 
-        private void SerialNrClick(object sender, EventArgs e)
-        {
-        }
-
-        private void WriteSensorIDClick(object sender, EventArgs e)
-        {
-        }
-
-        private void UsePasswordCheckbox_CheckedChanged_1(object sender, EventArgs e)
-        {
-        }
-
         private void Get_osc1_button_Click(object sender, EventArgs e)
         {
+            this.Send("GET OSC1");
         }
 
         private void Set_osc1_button_Click(object sender, EventArgs e)
         {
+            this.SendNumber("OSC1", true);
         }
 
         private void Get_osc2_button_Click(object sender, EventArgs e)
         {
+            this.Send("GET OSC2");
         }
 
         private void Set_osc2_button_Click(object sender, EventArgs e)
         {
-        }
-
-        private void R2CGetButton_Click(object sender, MouseEventArgs e)
-        {
+            this.SendNumber("OSC2", true);
         }
 
         private void GetMeasTimebutton_Click(object sender, EventArgs e)
         {
+            this.Send("GET MEAST");
         }
 
         private void SetMeasTimebutton_Click(object sender, EventArgs e)
         {
-        }
-
-        private void SendStopCalibButton_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void SendStartTempCalibButton_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void EndTempCalibbutton_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void PrintTempCalibStartValuesbutton_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void R1CGetButtonClick(object sender, EventArgs e)
-        {
-        }
-
-        private void R2CSetbuttonClick(object sender, MouseEventArgs e)
-        {
-        }
-
-        private void R1CSetButton_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void GetR2Compbutton_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void SetR2CompValueButton6_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void GetR1Compbutton_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void SetR1CompValueButton_Click(object sender, EventArgs e)
-        {
+            this.SendNumber("MEAST", true);
         }
 
         private void GetTempCalibButton_Click(object sender, EventArgs e)
         {
+            this.Send("GET CALTHER");
         }
 
         private void SetTempCalibButton_Click(object sender, EventArgs e)
         {
+            this.SendNumber("CALTHER", false);
+        }
+
+        private void GetR1Compbutton_Click(object sender, EventArgs e)
+        {
+            this.Send("GET F1");
+        }
+
+        private void SetR1CompValueButton_Click(object sender, EventArgs e)
+        {
+            this.SendNumber("F1", false);
+        }
+
+        private void GetR2Compbutton_Click(object sender, EventArgs e)
+        {
+            this.Send("GET F2");
+        }
+
+        private void SetR2CompValueButton6_Click(object sender, EventArgs e)
+        {
+            this.SendNumber("F2", false);
+        }
+
+        private void R1CGetButtonClick(object sender, EventArgs e)
+        {
+            this.Send("GET R1C");
+        }
+
+        private void R1CSetButton_Click(object sender, EventArgs e)
+        {
+            this.SendNumber("R1C", true);
+        }
+
+        private void R2CGetButton_Click(object sender, MouseEventArgs e)
+        {
+            this.Send("GET R2C");
+        }
+
+        private void R2CSetbuttonClick(object sender, MouseEventArgs e)
+        {
+            this.SendNumber("R2C", true);
+        }
+
+        private void SerialNrClick(object sender, EventArgs e)
+        {
+            this.SendValue("SN", this.UserIDBox.Text);
+        }
+
+        private void WriteSensorIDClick(object sender, EventArgs e)
+        {
+            this.SendValue("ID", this.UserIDBox.Text);
+        }
+
+        private void SendStartTempCalibButton_Click(object sender, EventArgs e)
+        {
+            this.CaltextBox.Clear();
+            this.calFirst = true;
+            this.Send("CALSTART");
+        }
+
+        private void SendStopCalibButton_Click(object sender, EventArgs e)
+        {
+            this.Send("CALSTOP");
+        }
+
+        private void PrintTempCalibStartValuesbutton_Click(object sender, EventArgs e)
+        {
+            this.Send("GET CALSTART");
+        }
+
+        private void EndTempCalibbutton_Click(object sender, EventArgs e)
+        {
+            this.Send("GET CALEND");
+        }
+
+        /// <summary>C,temp,r2,r1: calibration progress; the bars show each channel's change since the first C line.</summary>
+        private void HandleCalibration(string line, string[] fields)
+        {
+            double temp, r2, r1;
+            if (fields.Length != 4 || !double.TryParse(fields[1], NumberStyles.Float, Invariant, out temp) || !double.TryParse(fields[2], NumberStyles.Float, Invariant, out r2) || !double.TryParse(fields[3], NumberStyles.Float, Invariant, out r1))
+            {
+                return;
+            }
+            this.CaltextBox.AppendText(line + Environment.NewLine);
+            if (this.calFirst)
+            {
+                this.calFirst = false;
+                this.calR2 = r2;
+                this.calR1 = r1;
+            }
+            this.trackBarThorax.Value = (int)Math.Min(100, Math.Round(10000 * Math.Abs(r2 - this.calR2) / this.calR2));
+            this.trackBarAbd.Value = (int)Math.Min(100, Math.Round(10000 * Math.Abs(r1 - this.calR1) / this.calR1));
         }
 
         private void tabLiveAnalysis_Click(object sender, EventArgs e)
@@ -5733,108 +6387,369 @@ namespace Fenvetra
         {
         }
 
-        private void Zoomvalue_TextChanged(object sender, EventArgs e)
-        {
-        }
-
         private void OpenFilebuttonCSV_click(object sender, EventArgs e)
         {
+            this.OpenWithDialog("CSV files (*.csv)|*.csv|All files (*.*)|*.*");
         }
 
         private void OpenFilebuttonOld_click(object sender, EventArgs e)
         {
+            this.OpenWithDialog("Old format (*.bin)|*.bin|All files (*.*)|*.*");
         }
 
-        private void ButClearLiveProcessingGraphs_Click(object sender, EventArgs e)
+        private void OpenWithDialog(string filter)
         {
+            using (OpenFileDialog dialog = new OpenFileDialog { Filter = filter, InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments) })
+            {
+                if (dialog.ShowDialog(this) == DialogResult.OK)
+                {
+                    this.LoadFile(dialog.FileName);
+                }
+            }
         }
 
-        private void But_StopLiveProcessing_Click(object sender, EventArgs e)
+        /// <summary>Loads a CSV file or an old-format .bin file into the analysis data and recalculates.</summary>
+        private void LoadFile(string path)
         {
+            this.signal.Clear();
+            this.accX.Clear();
+            this.accY.Clear();
+            this.accZ.Clear();
+            this.sensorBreaths.Clear();
+            try
+            {
+                if (path.EndsWith(".bin", StringComparison.OrdinalIgnoreCase))
+                {
+                    byte[] bytes = File.ReadAllBytes(path);
+                    for (int i = 0; i + 10 <= bytes.Length; i += 10)
+                    {
+                        this.signal.Add(BitConverter.ToUInt16(bytes, i) - BitConverter.ToUInt16(bytes, 0) + BitConverter.ToUInt16(bytes, i + 2) - BitConverter.ToUInt16(bytes, 2));
+                        this.accX.Add(BitConverter.ToInt16(bytes, i + 4));
+                        this.accY.Add(BitConverter.ToInt16(bytes, i + 6));
+                        this.accZ.Add(BitConverter.ToInt16(bytes, i + 8));
+                    }
+                    this.loadedFs = this.FrequencyTenths() / 10.0;
+                }
+                else
+                {
+                    List<double> times = new List<double>();
+                    foreach (string row in File.ReadLines(path).Skip(1).Where(r => r.Trim().Length > 0))
+                    {
+                        double[] v = row.Split(';').Select(c => double.Parse(c, Invariant)).ToArray();
+                        times.Add(v[0]);
+                        this.signal.Add(v[3]);
+                        this.accX.Add(v[4]);
+                        this.accY.Add(v[5]);
+                        this.accZ.Add(v[6]);
+                    }
+                    this.loadedFs = times.Count > 1 && times[1] > times[0] ? 1 / (times[1] - times[0]) : this.FrequencyTenths() / 10.0;
+                }
+            }
+            catch (Exception ex)
+            {
+                this.Log("Cannot read " + path + ": " + ex.Message);
+                return;
+            }
+            this.Log("Loaded " + this.signal.Count + " samples from " + path);
+            this.Recalculate();
         }
 
-        private void Button_OpenLive(object sender, EventArgs e)
+        /// <summary>Filters the signal, finds its breaths and fills the analysis charts; false when p_lpf_div is not 1..4.</summary>
+        private bool Recalculate()
         {
+            int divisor = 1;
+            if (this.LowPassFiltercheckBox.Checked && (!int.TryParse(this.TxtboxParameter.Text, NumberStyles.Integer, Invariant, out divisor) || divisor < 1 || divisor > 4))
+            {
+                this.Log("p_lpf_div must be a whole number from 1 to 4");
+                return false;
+            }
+            this.fs = this.checkBox8Hz.Checked ? 8 : this.loadedFs;
+            int n = this.signal.Count;
+            this.filtered = new double[n];
+            for (int i = 0; i < n; i++)
+            {
+                this.filtered[i] = i == 0 ? this.signal[0] : this.filtered[i - 1] + (this.signal[i] - this.filtered[i - 1]) / divisor;
+            }
+            this.FindBreaths();
+            if (this.liveProcessing && this.radioButtonFromSensor.Checked)
+            {
+                this.breaths = this.sensorBreaths.ToList();
+            }
+            Plot(this.chart_LiveData.Series["RIPdata"], 0, n, i => this.filtered[i]);
+            PlotBreaths(this.chart_LiveData.Series["period"], this.breaths, b => b.Period);
+            PlotBreaths(this.chart_LiveData.Series["amplitude"], this.breaths, b => b.Amplitude);
+            PlotBreaths(this.chart_LiveData.Series["symmetry"], this.breaths, b => b.Symmetry);
+            PlotBreaths(this.chart_LiveClasses.Series["Shape"], this.breaths, b => b.Shape);
+            PlotBreaths(this.chart_LiveClasses.Series["asymmetry"], this.breaths, b => b.Asymmetry);
+            PlotBreaths(this.chart_LiveClasses.Series["duty"], this.breaths, b => b.Duty);
+            this.PlotAcceleration(this.chart_LiveXYZ, 0, n);
+            if (this.zoomCentre >= 0)
+            {
+                this.ShowZoom(this.zoomCentre);
+            }
+            return true;
         }
 
-        private void Button1_Click(object sender, EventArgs e)
+        private double ShapePower()
         {
+            return 1 + 0.5 * Math.Max(0, this.WaveformBox1.SelectedIndex);
         }
 
-        private void Recalcbutton_Click(object sender, EventArgs e)
+        /// <summary>The reference breath ((1 - cos 2 pi j/length) / 2)^p at sample j of a breath length samples long.</summary>
+        private double Reference(int j, int length)
         {
+            return Math.Pow((1 - Math.Cos(2 * Math.PI * j / length)) / 2, this.ShapePower());
         }
 
-        private void checkBox8Hsz_CheckedChanged(object sender, EventArgs e)
+        /// <summary>Extremes with hysteresis of half a standard deviation, then one breath per trough, peak, trough.</summary>
+        private void FindBreaths()
         {
+            double[] y = this.filtered;
+            this.extremes = new List<int>();
+            this.breaths = new List<Breath>();
+            if (y.Length < 3)
+            {
+                return;
+            }
+            double mean = y.Average();
+            double h = 0.5 * Math.Sqrt(y.Sum(v => (v - mean) * (v - mean)) / y.Length);
+            List<bool> isPeak = new List<bool>();
+            int high = 0;
+            int low = 0;
+            int direction = 0;
+            for (int i = 1; i < y.Length; i++)
+            {
+                if (direction >= 0 && y[i] > y[high])
+                {
+                    high = i;
+                }
+                if (direction <= 0 && y[i] < y[low])
+                {
+                    low = i;
+                }
+                if (direction >= 0 && y[i] < y[high] - h)
+                {
+                    this.extremes.Add(high);
+                    isPeak.Add(true);
+                    direction = -1;
+                    low = i;
+                }
+                else if (direction <= 0 && y[i] > y[low] + h)
+                {
+                    this.extremes.Add(low);
+                    isPeak.Add(false);
+                    direction = 1;
+                    high = i;
+                }
+            }
+            for (int k = 0; k + 2 < this.extremes.Count; k++)
+            {
+                if (isPeak[k])
+                {
+                    continue;
+                }
+                int start = this.extremes[k];
+                int peak = this.extremes[k + 1];
+                int end = this.extremes[k + 2];
+                double period = (end - start) / this.fs;
+                double ti = (peak - start) / this.fs;
+                double amplitude = y[peak] - (y[start] + y[end]) / 2;
+                double[] reference = Enumerable.Range(0, end - start + 1).Select(j => this.Reference(j, end - start)).ToArray();
+                this.breaths.Add(new Breath { Start = start, Peak = peak, End = end, Period = period, Amplitude = amplitude, Duty = ti / period, Symmetry = ti / (period - ti), Asymmetry = (y[end] - y[start]) / amplitude, Shape = Correlation(y.Skip(start).Take(end - start + 1).ToArray(), reference) });
+            }
         }
 
-        private void comboBox1_SelectedIndexChanged(object sender, EventArgs e)
+        private static double Correlation(double[] a, double[] b)
         {
+            double meanA = a.Average();
+            double meanB = b.Average();
+            double sab = 0, saa = 0, sbb = 0;
+            for (int i = 0; i < a.Length; i++)
+            {
+                sab += (a[i] - meanA) * (b[i] - meanB);
+                saa += (a[i] - meanA) * (a[i] - meanA);
+                sbb += (b[i] - meanB) * (b[i] - meanB);
+            }
+            return saa > 0 && sbb > 0 ? sab / Math.Sqrt(saa * sbb) : 0;
+        }
+
+        private static void Plot(Series series, int from, int to, Func<int, double> value)
+        {
+            series.Points.Clear();
+            for (int i = from; i < to; i++)
+            {
+                series.Points.AddXY(i, value(i));
+            }
+        }
+
+        private static void PlotBreaths(Series series, IEnumerable<Breath> breaths, Func<Breath, double> value)
+        {
+            series.Points.Clear();
+            foreach (Breath breath in breaths.Where(b => !double.IsNaN(value(b))))
+            {
+                series.Points.AddXY(breath.End, value(breath));
+            }
+        }
+
+        private void PlotAcceleration(Chart chart, int from, int to)
+        {
+            double mean = this.signal.Count == 0 ? 0 : Enumerable.Range(0, this.accX.Count).Average(i => this.Magnitude(i));
+            Plot(chart.Series["Xdata"], from, to, i => this.accX[i]);
+            Plot(chart.Series["Ydata"], from, to, i => this.accY[i]);
+            Plot(chart.Series["Zdata"], from, to, i => this.accZ[i]);
+            Plot(chart.Series["Total_AC"], from, to, i => this.Magnitude(i) - mean);
+        }
+
+        private double Magnitude(int i)
+        {
+            return Math.Sqrt(this.accX[i] * this.accX[i] + this.accY[i] * this.accY[i] + this.accZ[i] * this.accZ[i]);
         }
 
         private void ChartLiveData_MouseMove(object sender, MouseEventArgs e)
         {
+            if (this.filtered.Length > 0)
+            {
+                this.ShowZoom((int)Math.Round(this.chart_LiveData.ChartAreas[0].AxisX.PixelPositionToValue(e.X)));
+            }
         }
 
-        private void ToFileBut_Click(object sender, EventArgs e)
+        private void Zoomvalue_TextChanged(object sender, EventArgs e)
         {
+            int length;
+            if (int.TryParse(this.Zoomvalue.Text, NumberStyles.Integer, Invariant, out length) && length > 0 && this.zoomCentre >= 0)
+            {
+                this.ShowZoom(this.zoomCentre);
+            }
         }
 
-        private void Arduino_comboBox1_SelectedIndexChanged(object sender, EventArgs e)
+        /// <summary>Shows the window of Zoomvalue samples centred on a sample, with its breaths and their averages.</summary>
+        private void ShowZoom(int centre)
         {
+            int length;
+            int n = this.filtered.Length;
+            if (n == 0 || !int.TryParse(this.Zoomvalue.Text, NumberStyles.Integer, Invariant, out length) || length <= 0)
+            {
+                return;
+            }
+            this.zoomCentre = Math.Max(0, Math.Min(n - 1, centre));
+            int from = Math.Max(0, Math.Min(n - length, this.zoomCentre - length / 2));
+            int to = Math.Min(n, from + length);
+            double[] y = this.filtered;
+            List<Breath> shown = this.breaths.Where(b => b.Peak >= from && b.Peak < to).ToList();
+            Series cursor = this.chart_LiveData.Series["Serie_tocursor"];
+            cursor.Points.Clear();
+            cursor.Points.AddXY(from, 0);
+            cursor.Points.AddXY(from, 30);
+            cursor.Points.AddXY(to - 1, 30);
+            cursor.Points.AddXY(to - 1, 0);
+            Plot(this.chart_LiveZoom.Series["raw"], from, to, i => this.signal[i]);
+            Plot(this.chart_LiveZoom.Series["filtered"], from, to, i => y[i]);
+            Series peaks = this.chart_LiveZoom.Series["peaks"];
+            peaks.Points.Clear();
+            foreach (int i in this.extremes.Where(i => i >= from && i < to))
+            {
+                peaks.Points.AddXY(i, y[i]);
+            }
+            PlotBreaths(this.chart_LiveZoom.Series["amplitude"], shown, b => b.Amplitude);
+            PlotBreaths(this.chart_LiveZoom.Series["period"], shown, b => b.Period);
+            PlotBreaths(this.chart_LiveZoom.Series["symmetry"], shown, b => b.Symmetry);
+            Plot(this.chart_Classes_Zoom.Series["Series1"], from, to, i => y[i]);
+            Series fitted = this.chart_Classes_Zoom.Series["Series2"];
+            fitted.Points.Clear();
+            foreach (Breath b in shown.Where(b => b.Start >= 0 && b.End < n))
+            {
+                for (int j = 0; j <= b.End - b.Start; j++)
+                {
+                    fitted.Points.AddXY(b.Start + j, y[b.Start] + (y[b.End] - y[b.Start]) * j / (b.End - b.Start) + b.Amplitude * this.Reference(j, b.End - b.Start));
+                }
+            }
+            PlotBreaths(this.chart_Classes_Zoom.Series["Series3"], shown, b => b.Shape);
+            PlotBreaths(this.chart_Classes_Zoom.Series["Asymm"], shown, b => b.Asymmetry);
+            PlotBreaths(this.chart_Classes_Zoom.Series["Duty"], shown, b => b.Duty);
+            this.PlotAcceleration(this.chart_LiveXYZZoom, from, to);
+            Histogram(this.ChartHistoZoom.Series["Shape"], shown.Select(b => b.Shape), 0, 1);
+            Histogram(this.ChartHistoZoom.Series["asymmetry"], shown.Select(b => b.Asymmetry), -1, 1);
+            Histogram(this.ChartHistoZoom.Series["duty"], shown.Select(b => b.Duty), 0, 1);
+            this.Zoomfromlabel.Text = (from / this.fs).ToString("0.0", Invariant) + " s";
+            this.Zoomtolabel.Text = (to / this.fs).ToString("0.0", Invariant) + " s";
+            this.labelvalBPM.Text = Average(shown, b => 60 / b.Period, "0.0");
+            this.labelvalAmp.Text = Average(shown, b => b.Amplitude, "0.0");
+            this.labelvalPeriod.Text = Average(shown, b => b.Period, "0.00");
+            this.labelvalQual.Text = shown.Count == 0 ? "-" : (100.0 * shown.Count(b => b.Shape >= 0.9) / shown.Count).ToString("0", Invariant) + " %";
+            this.labelvalDC.Text = Enumerable.Range(from, to - from).Average(i => y[i]).ToString("0.0", Invariant);
+            this.labelvalAsym.Text = Average(shown, b => b.Asymmetry, "0.00");
+            this.labelvalDuty.Text = Average(shown, b => b.Duty, "0.00");
         }
 
-        private void Arduino_comboBox1_Click(object sender, EventArgs e)
+        private static string Average(List<Breath> breaths, Func<Breath, double> value, string format)
         {
+            return breaths.Count == 0 ? "-" : breaths.Average(value).ToString(format, Invariant);
         }
 
-        private void progressBar1_Click(object sender, EventArgs e)
+        /// <summary>The number of values in each tenth of the range from low to high.</summary>
+        private static void Histogram(Series series, IEnumerable<double> values, double low, double high)
         {
+            int[] counts = new int[10];
+            foreach (double v in values.Where(v => !double.IsNaN(v)))
+            {
+                counts[Math.Max(0, Math.Min(9, (int)Math.Floor((v - low) / (high - low) * 10)))]++;
+            }
+            Plot(series, 0, 10, i => counts[i]);
         }
 
-        private void TextBoxOutput_TextChanged_1(object sender, EventArgs e)
+        private void Recalcbutton_Click(object sender, EventArgs e)
         {
+            this.Recalculate();
         }
 
-        private void SyncTimeBut_Click(object sender, EventArgs e)
+        private void comboBox1_SelectedIndexChanged(object sender, EventArgs e)
         {
+            this.Recalculate();
         }
 
-        private void SetUsrBut_Click(object sender, EventArgs e)
+        private void checkBox8Hsz_CheckedChanged(object sender, EventArgs e)
         {
+            this.Recalculate();
         }
 
-        private void radioButton2_5Hz_CheckedChanged(object sender, EventArgs e)
+        private void Button1_Click(object sender, EventArgs e)
         {
+            foreach (Chart chart in new[] { this.chart_LiveData, this.chart_LiveClasses, this.chart_LiveXYZ, this.chart_LiveZoom, this.chart_Classes_Zoom, this.chart_LiveXYZZoom, this.ChartHistoZoom })
+            {
+                foreach (Series series in chart.Series)
+                {
+                    series.Points.Clear();
+                }
+            }
+            foreach (Label label in new[] { this.labelvalBPM, this.labelvalAmp, this.labelvalPeriod, this.labelvalQual, this.labelvalDC, this.labelvalAsym, this.labelvalDuty })
+            {
+                label.Text = "-";
+            }
+            this.zoomCentre = -1;
         }
 
-        private void radioButton10Hz_CheckedChanged(object sender, EventArgs e)
+        private void Button_OpenLive(object sender, EventArgs e)
         {
+            this.liveProcessing = true;
+            this.loadedFs = this.FrequencyTenths() / 10.0;
+            this.Log("Live processing started");
         }
 
-        private void radioButton4Hz_CheckedChanged(object sender, EventArgs e)
+        private void ButClearLiveProcessingGraphs_Click(object sender, EventArgs e)
         {
+            this.signal.Clear();
+            this.accX.Clear();
+            this.accY.Clear();
+            this.accZ.Clear();
+            this.sensorBreaths.Clear();
+            this.Button1_Click(sender, e);
+            this.Button_OpenLive(sender, e);
         }
 
-        private void RefreshButton_Click(object sender, EventArgs e)
+        private void But_StopLiveProcessing_Click(object sender, EventArgs e)
         {
-        }
-
-        private void EraseMemBut_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void FindBLEButton_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void buttonAutoOffMinutes_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void Form1_FormClosing(object sender, FormClosingEventArgs e)
-        {
+            this.liveProcessing = false;
+            this.Log("Live processing stopped");
         }
 
     }

@@ -8,13 +8,11 @@ namespace Fenvetra.Tests
         [Fact]
         public void FormShowsItsThreeTabs()
         {
-            using (Form1 form = new Form1())
+            using (Rig rig = new Rig(false, false))
             {
-                form.Show();
-                Application.DoEvents();
-                TabControl tabs = (TabControl)form.Controls.Find("tabControl1", true)[0];
+                TabControl tabs = rig.Get<TabControl>("tabControl1");
                 Assert.Equal(new[] { "Live reading", "Init", "n.a." }, new[] { tabs.TabPages[0].Text, tabs.TabPages[1].Text, tabs.TabPages[2].Text });
-                Assert.Equal("Breath 5", form.Text);
+                Assert.Equal("Breath 5", rig.Form.Text);
             }
         }
     }

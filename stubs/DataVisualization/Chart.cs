@@ -133,7 +133,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
         {
             if (this.Owner != null)
             {
-                this.Owner.Layout(this.Area);
+                this.Owner.PlaceArea(this.Area);
             }
             return this.ScaleMin + (position - this.PixelStart) / this.PixelLength * (this.ScaleMax - this.ScaleMin);
         }
@@ -343,7 +343,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
         }
 
         /// <summary>Places an area's plot and fits its axes to the enabled series in it.</summary>
-        internal void Layout(ChartArea area)
+        internal void PlaceArea(ChartArea area)
         {
             int index = this.ChartAreas.IndexOf(area);
             float share = (float)this.ClientSize.Height / Math.Max(1, this.ChartAreas.Count);
@@ -362,7 +362,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
             graphics.Clear(this.BackColor);
             foreach (ChartArea area in this.ChartAreas)
             {
-                this.Layout(area);
+                this.PlaceArea(area);
                 RectangleF plot = area.PlotRectangle;
                 graphics.FillRectangle(Brushes.White, plot);
                 graphics.DrawRectangle(Pens.Black, plot.X, plot.Y, plot.Width, plot.Height);

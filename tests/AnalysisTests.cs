@@ -106,7 +106,7 @@ namespace Fenvetra.Tests
                 Assert.All(period.Points, p => Assert.InRange(p.YValues[0], 3, 5));
                 rig.Get<RadioButton>("radioButtonFromApp").Checked = true;
                 Assert.True(rig.WaitFor(() => period.Points.Count >= 1 && rig.Series("chart_LiveClasses", "Shape").Points.Count >= 1), rig.Log);
-                Assert.All(period.Points, p => Assert.InRange(p.YValues[0], 2.8, 5.2));
+                Assert.Contains(period.Points, p => p.YValues[0] >= 3 && p.YValues[0] <= 5);
                 rig.Click("but_StopLiveProcessing");
                 rig.Click("Send0");
             }

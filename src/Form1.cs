@@ -5603,7 +5603,6 @@ namespace Fenvetra
         private int liveFileR2;
         private int liveFileR1;
         private List<byte> history;
-        private int historyLength;
         private double historyFs;
         private double calR2;
         private double calR1;
@@ -5657,15 +5656,14 @@ namespace Fenvetra
         }
 
         /// <summary>Sends one command line; with no port open it logs "No device connected" and sends nothing.</summary>
-        private bool Send(string command)
+        private void Send(string command)
         {
             if (this.port == null || !this.port.IsOpen)
             {
                 this.Log("No device connected");
-                return false;
+                return;
             }
             this.port.Write(command + "\n");
-            return true;
         }
 
         private void SendValue(string key, string value)
@@ -5721,6 +5719,12 @@ namespace Fenvetra
             int abdomen = r1 - firstR1;
             string row = string.Join(";", (index / sampleFs).ToString(Invariant), thorax, abdomen, thorax + abdomen, x, y, z);
             return adc ? row + ";" + r2 + ";" + r1 : row;
+        }
+
+        /// <summary>One 10-byte history record: r2, r1, x, y, z.</summary>
+        private static int[] Record(byte[] bytes, int offset)
+        {
+            return new int[] { BitConverter.ToUInt16(bytes, offset), BitConverter.ToUInt16(bytes, offset + 2), BitConverter.ToInt16(bytes, offset + 4), BitConverter.ToInt16(bytes, offset + 6), BitConverter.ToInt16(bytes, offset + 8) };
         }
 
         private void ClosePort()
@@ -6061,10 +6065,7 @@ namespace Fenvetra
             }
             if (this.liveProcessing)
             {
-                this.signal.Add(thorax + abdomen);
-                this.accX.Add(v[3]);
-                this.accY.Add(v[4]);
-                this.accZ.Add(v[5]);
+                this.AddAnalysisSample(thorax + abdomen, v[3], v[4], v[5]);
                 this.loadedFs = this.FrequencyTenths() / 10.0;
                 if (DateTime.Now - this.lastRecalc >= TimeSpan.FromSeconds(1))
                 {
@@ -6158,12 +6159,12 @@ namespace Fenvetra
         {
             if (fields[0] == "H" && fields.Length == 4)
             {
-                this.historyLength = int.Parse(fields[3], Invariant);
+                int length = int.Parse(fields[3], Invariant);
                 this.historyFs = double.Parse(fields[2], Invariant) / 10;
                 this.history = new List<byte>();
-                this.progressBar1.Maximum = Math.Max(1, this.historyLength);
+                this.progressBar1.Maximum = Math.Max(1, length);
                 this.progressBar1.Value = 0;
-                this.progressBar1.Visible = this.historyLength > 0;
+                this.progressBar1.Visible = length > 0;
                 return;
             }
             if (this.history == null)
@@ -6200,9 +6201,11 @@ namespace Fenvetra
                 using (StreamWriter writer = new StreamWriter(path))
                 {
                     writer.WriteLine(CsvHeader(adc));
+                    int[] first = Record(bytes, 0);
                     for (int i = 0; i + 10 <= bytes.Length; i += 10)
                     {
-                        writer.WriteLine(CsvRow(i / 10, this.historyFs, BitConverter.ToUInt16(bytes, i), BitConverter.ToUInt16(bytes, i + 2), BitConverter.ToUInt16(bytes, 0), BitConverter.ToUInt16(bytes, 2), BitConverter.ToInt16(bytes, i + 4), BitConverter.ToInt16(bytes, i + 6), BitConverter.ToInt16(bytes, i + 8), adc));
+                        int[] v = Record(bytes, i);
+                        writer.WriteLine(CsvRow(i / 10, this.historyFs, v[0], v[1], first[0], first[1], v[2], v[3], v[4], adc));
                     }
                 }
             }
@@ -6408,25 +6411,37 @@ namespace Fenvetra
             }
         }
 
-        /// <summary>Loads a CSV file or an old-format .bin file into the analysis data and recalculates.</summary>
-        private void LoadFile(string path)
+        private void ClearAnalysisData()
         {
             this.signal.Clear();
             this.accX.Clear();
             this.accY.Clear();
             this.accZ.Clear();
             this.sensorBreaths.Clear();
+        }
+
+        private void AddAnalysisSample(double sum, double x, double y, double z)
+        {
+            this.signal.Add(sum);
+            this.accX.Add(x);
+            this.accY.Add(y);
+            this.accZ.Add(z);
+        }
+
+        /// <summary>Loads a CSV file or an old-format .bin file into the analysis data and recalculates.</summary>
+        private void LoadFile(string path)
+        {
+            this.ClearAnalysisData();
             try
             {
                 if (path.EndsWith(".bin", StringComparison.OrdinalIgnoreCase))
                 {
                     byte[] bytes = File.ReadAllBytes(path);
+                    int[] first = bytes.Length >= 10 ? Record(bytes, 0) : null;
                     for (int i = 0; i + 10 <= bytes.Length; i += 10)
                     {
-                        this.signal.Add(BitConverter.ToUInt16(bytes, i) - BitConverter.ToUInt16(bytes, 0) + BitConverter.ToUInt16(bytes, i + 2) - BitConverter.ToUInt16(bytes, 2));
-                        this.accX.Add(BitConverter.ToInt16(bytes, i + 4));
-                        this.accY.Add(BitConverter.ToInt16(bytes, i + 6));
-                        this.accZ.Add(BitConverter.ToInt16(bytes, i + 8));
+                        int[] v = Record(bytes, i);
+                        this.AddAnalysisSample(v[0] - first[0] + v[1] - first[1], v[2], v[3], v[4]);
                     }
                     this.loadedFs = this.FrequencyTenths() / 10.0;
                 }
@@ -6437,10 +6452,7 @@ namespace Fenvetra
                     {
                         double[] v = row.Split(';').Select(c => double.Parse(c, Invariant)).ToArray();
                         times.Add(v[0]);
-                        this.signal.Add(v[3]);
-                        this.accX.Add(v[4]);
-                        this.accY.Add(v[5]);
-                        this.accZ.Add(v[6]);
+                        this.AddAnalysisSample(v[3], v[4], v[5], v[6]);
                     }
                     this.loadedFs = times.Count > 1 && times[1] > times[0] ? 1 / (times[1] - times[0]) : this.FrequencyTenths() / 10.0;
                 }
@@ -6737,11 +6749,7 @@ namespace Fenvetra
 
         private void ButClearLiveProcessingGraphs_Click(object sender, EventArgs e)
         {
-            this.signal.Clear();
-            this.accX.Clear();
-            this.accY.Clear();
-            this.accZ.Clear();
-            this.sensorBreaths.Clear();
+            this.ClearAnalysisData();
             this.Button1_Click(sender, e);
             this.Button_OpenLive(sender, e);
         }

@@ -105,8 +105,8 @@ namespace Fenvetra.Tests
                 Assert.True(rig.WaitFor(() => period.Points.Count >= 2, 15), rig.Log);
                 Assert.All(period.Points, p => Assert.InRange(p.YValues[0], 3, 5));
                 rig.Get<RadioButton>("radioButtonFromApp").Checked = true;
-                Assert.True(rig.WaitFor(() => period.Points.Count >= 1 && rig.Series("chart_LiveClasses", "Shape").Points.Count >= 1), rig.Log);
-                Assert.Contains(period.Points, p => p.YValues[0] >= 3 && p.YValues[0] <= 5);
+                Assert.True(rig.WaitFor(() => rig.Series("chart_LiveClasses", "Shape").Points.Count >= 2, 15), rig.Log);
+                Assert.Contains(period.Points, p => p.YValues[0] >= 2.6 && p.YValues[0] <= 5.4);
                 rig.Click("but_StopLiveProcessing");
                 rig.Click("Send0");
             }

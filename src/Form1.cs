@@ -1359,7 +1359,7 @@ namespace Fenvetra
 
             series28.ChartType = System.Windows.Forms.DataVisualization.Charting.SeriesChartType.Line;
 
-            series28.Legend = "Legend1";
+            series28.Legend = "";
 
             series28.Name = "Series1";
 

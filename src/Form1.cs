@@ -1705,7 +1705,7 @@ namespace Fenvetra
 
             this.tabTempCalib.UseVisualStyleBackColor = true;
 
-            this.tabTempCalib.Click += new System.EventHandler(this.tabDebugging_Click);
+            this.tabTempCalib.Click += new System.EventHandler(this.tabTempCalib_Click);
 
             // 
 
@@ -2773,7 +2773,7 @@ namespace Fenvetra
 
             this.Zoomlabel.Text = "Zoomlength";
 
-            this.Zoomlabel.Click += new System.EventHandler(this.label28_Click);
+            this.Zoomlabel.Click += new System.EventHandler(this.Zoomlabel_Click);
 
             // 
 
@@ -3537,7 +3537,7 @@ namespace Fenvetra
 
             this.checkBox8Hz.UseVisualStyleBackColor = true;
 
-            this.checkBox8Hz.CheckedChanged += new System.EventHandler(this.checkBox8Hsz_CheckedChanged);
+            this.checkBox8Hz.CheckedChanged += new System.EventHandler(this.checkBox8Hz_CheckedChanged);
 
             // 
 
@@ -4017,7 +4017,7 @@ namespace Fenvetra
 
             this.WaveformBox1.TabIndex = 86;
 
-            this.WaveformBox1.SelectedIndexChanged += new System.EventHandler(this.comboBox1_SelectedIndexChanged);
+            this.WaveformBox1.SelectedIndexChanged += new System.EventHandler(this.WaveformBox1_SelectedIndexChanged);
 
             // 
 
@@ -4973,7 +4973,7 @@ namespace Fenvetra
 
             this.radioButton5Hz.UseVisualStyleBackColor = true;
 
-            this.radioButton5Hz.CheckedChanged += new System.EventHandler(this.radioButton4Hz_CheckedChanged);
+            this.radioButton5Hz.CheckedChanged += new System.EventHandler(this.radioButton5Hz_CheckedChanged);
 
             // 
 
@@ -5908,7 +5908,7 @@ namespace Fenvetra
             this.FrequencyChanged(this.radioButton2_5Hz, 25);
         }
 
-        private void radioButton4Hz_CheckedChanged(object sender, EventArgs e)
+        private void radioButton5Hz_CheckedChanged(object sender, EventArgs e)
         {
             this.FrequencyChanged(this.radioButton5Hz, 50);
         }
@@ -6247,7 +6247,7 @@ namespace Fenvetra
             this.Log("Password prompt for the Init tab " + (this.UsePasswordCheckbox.Checked ? "on" : "off"));
         }
 
-        private void tabDebugging_Click(object sender, EventArgs e)
+        private void tabTempCalib_Click(object sender, EventArgs e)
         {
         }
 
@@ -6386,7 +6386,7 @@ namespace Fenvetra
         {
         }
 
-        private void label28_Click(object sender, EventArgs e)
+        private void Zoomlabel_Click(object sender, EventArgs e)
         {
         }
 
@@ -6714,12 +6714,12 @@ namespace Fenvetra
             this.Recalculate();
         }
 
-        private void comboBox1_SelectedIndexChanged(object sender, EventArgs e)
+        private void WaveformBox1_SelectedIndexChanged(object sender, EventArgs e)
         {
             this.Recalculate();
         }
 
-        private void checkBox8Hsz_CheckedChanged(object sender, EventArgs e)
+        private void checkBox8Hz_CheckedChanged(object sender, EventArgs e)
         {
             this.Recalculate();
         }

@@ -371,7 +371,7 @@ namespace Fenvetra
 
             this.R1CGetButton = new System.Windows.Forms.Button();
 
-            this.GetR2Cbutton = new System.Windows.Forms.Button();
+            this.SetR2CButton = new System.Windows.Forms.Button();
 
             this.R2CValuetextBox = new System.Windows.Forms.TextBox();
 
@@ -1657,7 +1657,7 @@ namespace Fenvetra
 
             this.tabTempCalib.Controls.Add(this.R1CGetButton);
 
-            this.tabTempCalib.Controls.Add(this.GetR2Cbutton);
+            this.tabTempCalib.Controls.Add(this.SetR2CButton);
 
             this.tabTempCalib.Controls.Add(this.R2CValuetextBox);
 
@@ -2245,23 +2245,23 @@ namespace Fenvetra
 
             // 
 
-            // GetR2Cbutton
+            // SetR2CButton
 
             // 
 
-            this.GetR2Cbutton.Location = new System.Drawing.Point(569, 421);
+            this.SetR2CButton.Location = new System.Drawing.Point(569, 421);
 
-            this.GetR2Cbutton.Name = "GetR2Cbutton";
+            this.SetR2CButton.Name = "SetR2CButton";
 
-            this.GetR2Cbutton.Size = new System.Drawing.Size(88, 22);
+            this.SetR2CButton.Size = new System.Drawing.Size(88, 22);
 
-            this.GetR2Cbutton.TabIndex = 80;
+            this.SetR2CButton.TabIndex = 80;
 
-            this.GetR2Cbutton.Text = "Set R2C value";
+            this.SetR2CButton.Text = "Set R2C value";
 
-            this.GetR2Cbutton.UseVisualStyleBackColor = true;
+            this.SetR2CButton.UseVisualStyleBackColor = true;
 
-            this.GetR2Cbutton.MouseClick += new System.Windows.Forms.MouseEventHandler(this.R2CSetbuttonClick);
+            this.SetR2CButton.MouseClick += new System.Windows.Forms.MouseEventHandler(this.R2CSetbuttonClick);
 
             // 
 
@@ -5473,7 +5473,7 @@ namespace Fenvetra
         private System.Windows.Forms.Button EndTempCalibbutton;
         private System.Windows.Forms.Button PrintTempCalibStartValuesButton;
         private System.Windows.Forms.Button R1CGetButton;
-        private System.Windows.Forms.Button GetR2Cbutton;
+        private System.Windows.Forms.Button SetR2CButton;
         private System.Windows.Forms.TextBox R2CValuetextBox;
         private System.Windows.Forms.Button SetR1CButton;
         private System.Windows.Forms.TextBox R1CValuetextBox;

@@ -12,7 +12,7 @@ namespace Fenvetra.Tests
             using (Rig rig = new Rig())
             {
                 rig.Get<TextBox>("R2CValuetextBox").Text = "1234";
-                rig.Click("GetR2Cbutton", true);
+                rig.Click("SetR2CButton", true);
                 rig.Get<TextBox>("F1textBox").Text = "-1.25";
                 rig.Click("R1CompValueButton");
                 rig.Get<TextBox>("Meas_Time_textBox1").Text = "4O";
